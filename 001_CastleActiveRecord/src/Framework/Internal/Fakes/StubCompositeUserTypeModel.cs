@@ -1,0 +1,73 @@
+namespace Castle.ActiveRecord.Framework.Internal.Fakes
+{
+    using Castle.ActiveRecord;
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using System;
+    using System.Reflection;
+    /// <summary>Stub type of Castle.ActiveRecord.Framework.Internal.CompositeUserTypeModel</summary>
+    /// <remarks>Base type:    <see cref="Castle.ActiveRecord.Framework.Internal.CompositeUserTypeModel">CompositeUserTypeModel</see></remarks>
+    [StubClass(typeof(CompositeUserTypeModel))]
+    [System.Diagnostics.DebuggerDisplay("Stub of CompositeUserTypeModel")]
+    [System.Diagnostics.DebuggerNonUserCode]
+    public class StubCompositeUserTypeModel : CompositeUserTypeModel, IStub<CompositeUserTypeModel>, IStub, IStubObservable, IPartialStub
+    {
+        /// <summary>
+        /// False unless a test sets CallBase; only that property reads or writes it.
+        /// </summary>
+        bool ___callBase;
+        /// <summary>
+        /// Null until set; the getter then defers to the behaviour current in StubBehaviors, and
+        /// assigning null restores that.
+        /// </summary>
+        IStubBehavior ___instanceBehavior;
+        /// <summary>
+        /// Same rule: null defers to the current observer held by StubObservers.
+        /// </summary>
+        IStubObserver ___instanceObserver;
+
+        /// <summary>
+        /// member, memberType and attribute go unchanged, in that order, to the
+        /// CompositeUserTypeModel constructor, which runs before InitializeStub.
+        /// </summary>
+        public StubCompositeUserTypeModel(System.Reflection.MemberInfo member, System.Type memberType, Castle.ActiveRecord.CompositeUserTypeAttribute attribute)
+            : base(member, memberType, attribute)
+        {
+            this.InitializeStub();
+        }
+
+        public bool CallBase
+        {
+            get { return ___callBase; }
+            set { ___callBase = value; }
+        }
+
+        private void InitializeStub()
+        {
+        }
+
+        public IStubBehavior InstanceBehavior
+        {
+            get
+            {
+                return StubBehaviors.GetValueOrCurrent(___instanceBehavior);
+            }
+            set
+            {
+                ___instanceBehavior = value;
+            }
+        }
+
+        public IStubObserver InstanceObserver
+        {
+            get
+            {
+                return StubObservers.GetValueOrCurrent(___instanceObserver);
+            }
+            set
+            {
+                ___instanceObserver = value;
+            }
+        }
+    }
+}

@@ -1,0 +1,96 @@
+namespace Castle.ActiveRecord.Queries.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
+    using Microsoft.QualityTools.Testing.Fakes.Stubs;
+    using NHibernate;
+    using NHibernate.Criterion;
+    using System;
+    using System.Collections;
+    
+    
+    /// <summary>Stub type of Castle.ActiveRecord.Queries.CountQuery</summary>
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Castle.ActiveRecord.Queries.CountQuery))]
+    [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of CountQuery")]
+    public class StubCountQuery : global::Castle.ActiveRecord.Queries.CountQuery, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Castle.ActiveRecord.Queries.CountQuery>, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, global::Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
+        
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01;
+        
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> CreateQueryISession;
+        
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, System.Collections.IEnumerable> InternalEnumerateISession;
+        
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> InternalExecuteISession;
+        
+        private bool ___callBase;
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubBehavior ___instanceBehavior;
+        
+        private global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver ___instanceObserver;
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubCountQuery(System.Type targetType) : 
+                base(targetType) {
+            // Each constructor forwards its arguments unchanged to the matching CountQuery
+            // constructor, so the base checks still apply. InitializeStub adds nothing.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubCountQuery(System.Type targetType, global::NHibernate.Criterion.ICriterion[] criterias) : 
+                base(targetType, criterias) {
+            // The criteria array is passed through as given.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubCountQuery(System.Type targetType, global::NHibernate.Criterion.DetachedCriteria detachedCriteria) : 
+                base(targetType, detachedCriteria) {
+            // The DetachedCriteria is passed through as given.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Initializes a new instance</summary>
+        public StubCountQuery(System.Type targetType, string filter, object[] parameters) : 
+                base(targetType, filter, parameters) {
+            // filter and parameters go straight to the base, which keeps their pairing.
+            this.InitializeStub();
+        }
+        
+        /// <summary>Gets or sets a value that controls whether the methods of the stub should invoke their base implementation.</summary>
+        /// <returns>true if the methods should invoke their base implementation; otherwise, false.</returns>
+        public bool CallBase {
+            get {
+                return this.___callBase;
+            }
+            set {
+                // False unless a test sets it, since nothing else here writes the field.
+                this.___callBase = value;
+            }
+        }
+        
+        /// <summary>Initializes the stub.</summary>
+        private void InitializeStub() {
+        }
+        
+        public IStubBehavior InstanceBehavior {
+            get {
+                // A null field yields the current stub behaviour, so assigning null restores the
+                // default.
+                return StubBehaviors.GetValueOrCurrent(this.___instanceBehavior);
+            }
+            set {
+                this.___instanceBehavior = value;
+            }
+        }
+        
+        public IStubObserver InstanceObserver {
+            get {
+                // Same fallback for the observer, through StubObservers.
+                return StubObservers.GetValueOrCurrent(this.___instanceObserver);
+            }
+            set {
+                this.___instanceObserver = value;
+            }
+        }
+    }
+}
