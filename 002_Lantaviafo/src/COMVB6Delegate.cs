@@ -1,0 +1,6 @@
+using System;
+
+namespace Lantavia.fo
+{
+    public delegate void COMVB6Delegate(string accion, DiccionarioNET param, ref DiccionarioNET resultado);
+}
