@@ -39,6 +39,14 @@ namespace TicketBaiBridge.Tests
             host.Dispose();
         }
 
+        /// <summary>
+        /// The base URL the bridge listens on, ending in "/".
+        /// </summary>
+        public static string Url
+        {
+            get { return url; }
+        }
+
         public static (HttpStatusCode Status, string Body) Send(HttpMethod method, string path, string json = null)
         {
             var peticion = new HttpRequestMessage(method, url + path.TrimStart('/'));
