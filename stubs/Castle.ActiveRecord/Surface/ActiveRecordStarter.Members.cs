@@ -1,0 +1,106 @@
+// Stand-in for Castle ActiveRecord 3.0: the start of ActiveRecord. Each class is mapped from its
+// attributes ([ActiveRecord], [PrimaryKey] or [CompositeKey] with [KeyProperty], [Property]) to an
+// NHibernate hbm mapping built in code, and NHibernate (dialect, driver and connection from the
+// properties given) does the work.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using NHibernate;
+using NHibernate.Cfg;
+
+namespace Castle.ActiveRecord
+{
+    public static partial class ActiveRecordStarter
+    {
+        static readonly XNamespace hbm = "urn:nhibernate-mapping-2.2";
+        static ISessionFactory mappedSessionFactory;
+
+        /// <summary>
+        /// Maps the given classes and builds the NHibernate session factory from the NHibernate
+        /// properties given (dialect, connection.driver_class, connection.connection_string, ...).
+        /// </summary>
+        public static void Initialize(IDictionary<string, string> properties, params Type[] types)
+        {
+            Configuration configuration = new Configuration();
+            configuration.SetProperties(new Dictionary<string, string>(properties));
+            foreach (Type type in types)
+            {
+                configuration.AddXmlString(BuildMapping(type).ToString());
+            }
+            mappedSessionFactory = configuration.BuildSessionFactory();
+        }
+
+        internal static ISession OpenMappedSession()
+        {
+            if (mappedSessionFactory == null) throw new InvalidOperationException("ActiveRecordStarter.Initialize has not been called");
+            return mappedSessionFactory.OpenSession();
+        }
+
+        /// <summary>
+        /// The hbm mapping of one class. The key comes first; a [Property] whose column is also a key
+        /// column is mapped read-only (insert and update false), as NHibernate wants each column
+        /// written once.
+        /// </summary>
+        static XDocument BuildMapping(Type type)
+        {
+            ActiveRecordAttribute activeRecord = type.GetCustomAttribute<ActiveRecordAttribute>(false);
+            XElement mappedClass = new XElement(hbm + "class",
+                new XAttribute("name", TypeName(type)),
+                new XAttribute("table", activeRecord.Table ?? type.Name),
+                new XAttribute("lazy", "false"));
+
+            PropertyInfo[] properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
+            HashSet<string> keyColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+            foreach (PropertyInfo property in properties)
+            {
+                PrimaryKeyAttribute primaryKey = property.GetCustomAttribute<PrimaryKeyAttribute>(false);
+                if (primaryKey != null)
+                {
+                    string column = primaryKey.Column ?? property.Name;
+                    keyColumns.Add(column);
+                    mappedClass.Add(new XElement(hbm + "id",
+                        new XAttribute("name", property.Name), new XAttribute("column", column),
+                        new XElement(hbm + "generator", new XAttribute("class", "assigned"))));
+                }
+                else if (property.GetCustomAttribute<CompositeKeyAttribute>(false) != null)
+                {
+                    XElement compositeId = new XElement(hbm + "composite-id",
+                        new XAttribute("name", property.Name), new XAttribute("class", TypeName(property.PropertyType)));
+                    foreach (PropertyInfo keyProperty in property.PropertyType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+                    {
+                        KeyPropertyAttribute key = keyProperty.GetCustomAttribute<KeyPropertyAttribute>(false);
+                        if (key == null) continue;
+                        string column = key.Column ?? keyProperty.Name;
+                        keyColumns.Add(column);
+                        compositeId.Add(new XElement(hbm + "key-property",
+                            new XAttribute("name", keyProperty.Name), new XAttribute("column", column)));
+                    }
+                    mappedClass.Add(compositeId);
+                }
+            }
+
+            foreach (PropertyInfo property in properties)
+            {
+                PropertyAttribute mappedProperty = property.GetCustomAttribute<PropertyAttribute>(false);
+                if (mappedProperty == null) continue;
+                string column = mappedProperty.Column ?? property.Name;
+                XElement element = new XElement(hbm + "property",
+                    new XAttribute("name", property.Name), new XAttribute("column", column));
+                if (keyColumns.Contains(column))
+                {
+                    element.Add(new XAttribute("insert", "false"), new XAttribute("update", "false"));
+                }
+                mappedClass.Add(element);
+            }
+
+            return new XDocument(new XElement(hbm + "hibernate-mapping", mappedClass));
+        }
+
+        static string TypeName(Type type)
+        {
+            return type.FullName + ", " + type.Assembly.GetName().Name;
+        }
+    }
+}
