@@ -42,7 +42,10 @@ namespace Lantavia.fo.Tests
                 while (true)
                 {
                     Socket socket = await listener.AcceptSocketAsync();
-                    new Thread(() => Atender(socket)) { IsBackground = true }.Start();
+                    new Thread(() =>
+                    {
+                        try { Atender(socket); } catch (SocketException) { }
+                    }) { IsBackground = true }.Start();
                 }
             });
         }
