@@ -68,9 +68,9 @@ namespace Lantavia.fo
                 // Values that format to an empty string are left out, together with their column.
                 if (hv.Length > 0)
                 {
-                    // Strings are quoted here because the formatter is called without
+                    // Strings and dates are quoted here because the formatter is called without
                     // entreComillar.
-                    if (v is string) hv = "'" + hv + "'";
+                    if (v is string || v is DateTime) hv = "'" + hv + "'";
                     campos.Add(p.Name, hv);
                     if (sbValues.Length > 0) sbValues.Append(",");
                     sbValues.Append(hv);
