@@ -10,7 +10,16 @@ namespace Castle.ActiveRecord
             Table = table;
         }
 
+        public ActiveRecordAttribute(string table, string schema)
+        {
+            Table = table;
+            Schema = schema;
+        }
+
         /// <summary>Table of the class; the class name when not given.</summary>
         public string Table { get; set; }
+
+        /// <summary>Schema of the table (kept; the mapping does not use it).</summary>
+        public string Schema { get; set; }
     }
 }

@@ -5,6 +5,20 @@ namespace Castle.ActiveRecord
     {
         public PropertyAttribute() { }
 
+        public PropertyAttribute(string column)
+        {
+            Column = column;
+        }
+
+        public PropertyAttribute(string column, string type)
+        {
+            Column = column;
+            ColumnType = type;
+        }
+
+        /// <summary>NHibernate type of the column (kept; the mapping takes the property's type).</summary>
+        public string ColumnType { get; set; }
+
         /// <summary>Column of the property; the property name when not given.</summary>
         public string Column { get; set; }
     }

@@ -1,0 +1,7 @@
+// Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): when a lazy property is fetched. The 001 fakes name no value of it.
+namespace Castle.ActiveRecord
+{
+    public enum FetchWhen
+    {
+    }
+}
