@@ -17,6 +17,7 @@ namespace Batuz.Lroe
         public List<FacturaEmitida> FacturasEmitidas { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class Cabecera
     {
         public string Modelo { get; set; }
@@ -28,12 +29,14 @@ namespace Batuz.Lroe
         public ObligadoTributario ObligadoTributario { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class ObligadoTributario
     {
         public string NIF { get; set; }
         public string ApellidosNombreRazonSocial { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class FacturaEmitida
     {
         /// <summary>

@@ -20,11 +20,13 @@ namespace Batuz.TicketBai
         public HuellaTBAI HuellaTBAI { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class Cabecera
     {
         public string IDVersionTBAI { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class Sujetos
     {
         public Emisor Emisor { get; set; }
@@ -32,12 +34,14 @@ namespace Batuz.TicketBai
         public List<IDDestinatario> Destinatarios { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class Emisor
     {
         public string NIF { get; set; }
         public string ApellidosNombreRazonSocial { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class IDDestinatario
     {
         public string NIF { get; set; }
@@ -46,6 +50,7 @@ namespace Batuz.TicketBai
         public string Direccion { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class Factura
     {
         public FacturaCabeceraFactura CabeceraFactura { get; set; }
@@ -53,6 +58,7 @@ namespace Batuz.TicketBai
         public TipoDesglose TipoDesglose { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class FacturaCabeceraFactura
     {
         public string SerieFactura { get; set; }
@@ -66,6 +72,7 @@ namespace Batuz.TicketBai
         public List<IDFacturaRectificadaSustituida> FacturasRectificadasSustituidas { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class FacturaCabeceraFacturaFacturaRectificativa
     {
         public CodigoFacturaRectificativa Codigo { get; set; }
@@ -73,12 +80,14 @@ namespace Batuz.TicketBai
         public FacturaCabeceraFacturaFacturaRectificativaImporteRectificacionSustitutiva ImporteRectificacionSustitutiva { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class FacturaCabeceraFacturaFacturaRectificativaImporteRectificacionSustitutiva
     {
         public decimal BaseRectificada { get; set; }
         public decimal CuotaRectificada { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class IDFacturaRectificadaSustituida
     {
         public string SerieFactura { get; set; }
@@ -86,6 +95,7 @@ namespace Batuz.TicketBai
         public string FechaExpedicionFactura { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class FacturaDatosFactura
     {
         public string DescripcionFactura { get; set; }
@@ -96,6 +106,7 @@ namespace Batuz.TicketBai
         public List<IDClave> Claves { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class IDDetalleFactura
     {
         public string DescripcionDetalle { get; set; }
@@ -104,27 +115,32 @@ namespace Batuz.TicketBai
         public decimal ImporteTotal { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class IDClave
     {
         public string ClaveRegimenIvaOpTrascendencia { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class TipoDesglose
     {
         public DesgloseFactura DesgloseFactura { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class DesgloseFactura
     {
         public Sujeta Sujeta { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class Sujeta
     {
         [XmlArrayItem("DetalleNoExenta")]
         public List<DetalleNoExenta> NoExenta { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class DetalleNoExenta
     {
         public string TipoNoExenta { get; set; }
@@ -132,6 +148,7 @@ namespace Batuz.TicketBai
         public List<DetalleIVA> DesgloseIVA { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class DetalleIVA
     {
         public decimal BaseImponible { get; set; }
@@ -139,6 +156,7 @@ namespace Batuz.TicketBai
         public decimal CuotaImpuesto { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class HuellaTBAI
     {
         public HuellaTBAIEncadenamientoFacturaAnterior EncadenamientoFacturaAnterior { get; set; }
@@ -146,6 +164,7 @@ namespace Batuz.TicketBai
         public string NumSerieDispositivo { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class HuellaTBAIEncadenamientoFacturaAnterior
     {
         public string SerieFacturaAnterior { get; set; }
@@ -154,6 +173,7 @@ namespace Batuz.TicketBai
         public string SignatureValueFirmaFacturaAnterior { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class Software
     {
         public string LicenciaTBAI { get; set; }
@@ -162,6 +182,7 @@ namespace Batuz.TicketBai
         public string Version { get; set; }
     }
 
+    [XmlType(Namespace = "")]
     public class EntidadDesarrolladora
     {
         public string NIF { get; set; }
