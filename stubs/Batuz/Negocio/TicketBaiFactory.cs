@@ -14,7 +14,8 @@ namespace Batuz.Negocio
         /// The TicketBAI of the document: issuer and recipient, invoice header (with the
         /// correction blocks when set), lines, total, VAT breakdown per rate from
         /// DocumentoImpuestos, and HuellaTBAI with the chaining to the previous invoice (left out
-        /// when it names none), the software and the device serial.
+        /// when it names none), the software (the entry program's name and version, the issuer taken
+        /// as its developer) and the device serial.
         /// </summary>
         public static Batuz.TicketBai.TicketBai GetTicketBai(Batuz.Negocio.Documento.Documento documento, HuellaTBAIEncadenamientoFacturaAnterior encadenamiento, string numSerieDispositivo)
         {

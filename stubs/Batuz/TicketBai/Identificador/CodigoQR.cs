@@ -1,5 +1,6 @@
 // Stand-in for the TicketBAI library (Batuz.*): the URL of the TBAI QR code, as the public TicketBAI
-// specification defines it: RootUrl?id=identifier&s=series&nf=number&i=total&cr=CRC-8 of the URL before "&cr=".
+// specification defines it: RootUrl?id=identifier&s=series&nf=number&i=total&cr=CRC-8 of the URL before
+// "&cr=", each value URL-encoded.
 using System;
 using System.Globalization;
 
@@ -16,7 +17,7 @@ namespace Batuz.TicketBai.Identificador
 
         public CodigoQR(CodigoIdentificativo codigoIdentificativo, string serie, string numFactura, decimal importe)
         {
-            string url = RootUrl + "?id=" + codigoIdentificativo
+            string url = RootUrl + "?id=" + Uri.EscapeDataString(codigoIdentificativo.ToString())
                 + "&s=" + Uri.EscapeDataString(serie ?? "")
                 + "&nf=" + Uri.EscapeDataString(numFactura ?? "")
                 + "&i=" + importe.ToString("0.00", CultureInfo.InvariantCulture);
