@@ -26,7 +26,7 @@ namespace Castle.ActiveRecord
     public abstract partial class ActiveRecordBase : ActiveRecordHooksBase { }
 
     [Serializable]
-    public abstract partial class ActiveRecordBase<T> : ActiveRecordBase where T : class { }
+    public abstract partial class ActiveRecordBase<T> : ActiveRecordBase { }
 
     public static partial class ActiveRecordStarter { }
 }

@@ -15,7 +15,6 @@ namespace Castle.ActiveRecord.Fakes
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
     [System.Diagnostics.DebuggerDisplayAttribute("Correcciones de compatibilidad (shim) de ActiveRecordBase`1")]
     public class ShimActiveRecordBase<T> : Microsoft.QualityTools.Testing.Fakes.Shims.ShimBase<Castle.ActiveRecord.ActiveRecordBase<T>>
-        where T : class
     {
         /// <summary>
         /// Initializes a new instance of the type <see cref="T:Castle.ActiveRecord.ActiveRecordBase`1" />.

@@ -142,7 +142,7 @@ namespace Castle.ActiveRecord.Fakes {
     [Microsoft.QualityTools.Testing.Fakes.Stubs.StubClassAttribute(typeof(global::Castle.ActiveRecord.ActiveRecordBase<>))]
     [global::System.Diagnostics.DebuggerDisplayAttribute("Stub of ActiveRecordBase`1")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class StubActiveRecordBase<T> : global::Castle.ActiveRecord.ActiveRecordBase<T>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Castle.ActiveRecord.ActiveRecordBase<T>>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub where T : class {
+    public class StubActiveRecordBase<T> : global::Castle.ActiveRecord.ActiveRecordBase<T>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub<global::Castle.ActiveRecord.ActiveRecordBase<T>>, Microsoft.QualityTools.Testing.Fakes.Stubs.IStub, Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable, Microsoft.QualityTools.Testing.Fakes.Stubs.IPartialStub {
         /// <summary>Sets the stub of ActiveRecordBase`1.ToString()</summary>
         public Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::System.String> ToString01;
 
