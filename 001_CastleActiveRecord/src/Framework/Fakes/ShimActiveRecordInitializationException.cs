@@ -1,5 +1,6 @@
 namespace Castle.ActiveRecord.Framework.Fakes {
     using System.Runtime.Serialization;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     

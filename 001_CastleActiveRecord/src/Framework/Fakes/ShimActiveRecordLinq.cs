@@ -1,5 +1,6 @@
 namespace Castle.ActiveRecord.Framework.Fakes {
     using Castle.ActiveRecord;
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using NHibernate;
     using System;

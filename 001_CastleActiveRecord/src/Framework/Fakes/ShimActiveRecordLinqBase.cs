@@ -1,4 +1,5 @@
 namespace Castle.ActiveRecord.Framework.Fakes {
+    using Microsoft.QualityTools.Testing.Fakes;
     using Microsoft.QualityTools.Testing.Fakes.Shims;
     using System;
     using System.Linq;

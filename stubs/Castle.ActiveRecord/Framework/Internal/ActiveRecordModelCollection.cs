@@ -1,7 +1,9 @@
-// Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): the mapping models of the ActiveRecord types.
+// Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): the models by type.
+using System.Collections;
+
 namespace Castle.ActiveRecord.Framework.Internal
 {
-    public class ActiveRecordModelCollection
+    public class ActiveRecordModelCollection : DictionaryBase
     {
     }
 }

@@ -72,9 +72,9 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
 
         /// <summary>
         ///   Sets the method with which to replace 
-        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
             // The flags are combined and stored as an int: Instance (4) | Public (16) gives 20.
             // They have to agree with the real member's visibility.
             [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
@@ -83,7 +83,7 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
                 // first, the same shape the AllInstances setter stores. Passing Instance limits
                 // the detour to the object this shim wraps. The name, return type and parameter
                 // types together pick the overload that is replaced.
-                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel, global::Castle.ActiveRecord.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
             }
         }
 
@@ -133,9 +133,9 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
         public static class AllInstances {
             /// <summary>
             ///   Sets the method with which to replace 
-            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel, global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
                 // This uses the same flags value, 20, as the per-instance setter, because both
                 // replace the same public instance method.
                 [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
@@ -143,7 +143,7 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
                     // Null in place of an instance applies the delegate to every object of the
                     // type. The delegate already takes the instance as its first argument, so it
                     // is passed on without Uncurrify.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.NestedParentReferenceModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
                 }
             }
 

@@ -70,9 +70,9 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
 
         /// <summary>
         ///   Sets the method with which to replace 
-        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.OneToOneModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.OneToOneModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
             // Instance | Public is 4 | 16 = 20. A member with different visibility would need
             // other flags.
             [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
@@ -81,7 +81,7 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
                 // form the runtime keeps. Instance narrows the detour to the wrapped object.
                 // "Accept", void and a single IVisitor parameter must match the real signature for
                 // the right method to be found.
-                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.OneToOneModel, global::Castle.ActiveRecord.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.OneToOneModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.OneToOneModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.OneToOneModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
             }
         }
 
@@ -130,14 +130,14 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
         public static class AllInstances {
             /// <summary>
             ///   Sets the method with which to replace 
-            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.OneToOneModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.OneToOneModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.OneToOneModel, global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.OneToOneModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
                 [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set {
                     // A null instance means every OneToOneModel. No Uncurrify is needed because
                     // this delegate already declares the instance parameter.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.OneToOneModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.OneToOneModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
                 }
             }
 

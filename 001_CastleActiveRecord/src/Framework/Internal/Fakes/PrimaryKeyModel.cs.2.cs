@@ -70,9 +70,9 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
 
         /// <summary>
         ///   Sets the method with which to replace 
-        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
             // 4 (Instance) | 16 (Public) = 20, stored as an int. This must match how the real
             // member is declared.
             [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
@@ -80,7 +80,7 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
                 // The delegate is widened by Uncurrify to take the instance first. With Instance
                 // as target, only the wrapped object is affected. The name, return type and
                 // parameter type list decide which method is detoured.
-                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel, global::Castle.ActiveRecord.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
             }
         }
 
@@ -129,14 +129,14 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
         public static class AllInstances {
             /// <summary>
             ///   Sets the method with which to replace 
-            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel, global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
                 [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set {
                     // A null target makes this apply to all instances. The delegate already
                     // carries the instance as its first argument and is stored unchanged.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.PrimaryKeyModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
                 }
             }
 

@@ -69,16 +69,16 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
 
         /// <summary>
         ///   Sets the method with which to replace 
-        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PropertyModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+        ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PropertyModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
         /// </summary>
-        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+        public global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
             // Instance | Public gives 4 | 16 = 20, which must agree with the real method's
             // visibility.
             [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
             set {
                 // Uncurrify adds the instance as the first argument so the stored delegate has the
                 // same shape as the AllInstances one. Instance restricts it to the wrapped object.
-                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.PropertyModel, global::Castle.ActiveRecord.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.PropertyModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                ShimRuntime.SetShimPublicInstance(global::Microsoft.QualityTools.Testing.Fakes.FakesExtensions.Uncurrify<global::Castle.ActiveRecord.Framework.Internal.PropertyModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor>(value), typeof(global::Castle.ActiveRecord.Framework.Internal.PropertyModel), (object) Instance, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
             }
         }
 
@@ -142,14 +142,14 @@ namespace Castle.ActiveRecord.Framework.Internal.Fakes
         public static class AllInstances {
             /// <summary>
             ///   Sets the method with which to replace 
-            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PropertyModel.Accept(global::Castle.ActiveRecord.IVisitor)" />
+            ///        <see cref="global::Castle.ActiveRecord.Framework.Internal.PropertyModel.Accept(global::Castle.ActiveRecord.Framework.Internal.IVisitor)" />
             /// </summary>
-            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.PropertyModel, global::Castle.ActiveRecord.IVisitor> AcceptIVisitor {
+            public static global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::Castle.ActiveRecord.Framework.Internal.PropertyModel, global::Castle.ActiveRecord.Framework.Internal.IVisitor> AcceptIVisitor {
                 [ShimMethod("Accept", (int)(BindingFlags.Instance | BindingFlags.Public))]
                 set {
                     // A null instance covers every PropertyModel. The delegate already takes the
                     // instance, so it is stored without Uncurrify.
-                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.PropertyModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.IVisitor) });
+                    ShimRuntime.SetShimPublicInstance(value, typeof(global::Castle.ActiveRecord.Framework.Internal.PropertyModel), null, "Accept", typeof(void), new Type[] { typeof(global::Castle.ActiveRecord.Framework.Internal.IVisitor) });
                 }
             }
 

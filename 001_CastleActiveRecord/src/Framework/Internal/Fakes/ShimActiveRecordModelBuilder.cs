@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Reflection;
 using Castle.ActiveRecord;
-using Castle.ActiveRecord.Any;
 using Castle.Components.Validator;
 using Microsoft.QualityTools.Testing.Fakes.Shims;
 using Microsoft.QualityTools.Testing.Fakes;

@@ -1,0 +1,7 @@
+// Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): a fluent database preset.
+namespace Castle.ActiveRecord.Framework.Config
+{
+    public interface IDatabaseConfiguration
+    {
+    }
+}

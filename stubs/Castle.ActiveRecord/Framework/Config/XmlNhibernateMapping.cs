@@ -1,0 +1,8 @@
+// Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): mappings taken from
+// NHibernate XML (not rebuilt).
+namespace Castle.ActiveRecord.Framework.Config
+{
+    public class XmlNhibernateMapping : IMappingSpecification
+    {
+    }
+}

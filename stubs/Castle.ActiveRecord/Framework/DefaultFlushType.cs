@@ -1,0 +1,8 @@
+// Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): the flush setting of the
+// fluent configuration. The 001 fakes name no value of it.
+namespace Castle.ActiveRecord.Framework
+{
+    public enum DefaultFlushType
+    {
+    }
+}

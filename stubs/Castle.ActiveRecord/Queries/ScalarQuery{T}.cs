@@ -1,0 +1,30 @@
+// Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): a query answering one T.
+using System;
+using NHibernate;
+
+namespace Castle.ActiveRecord.Queries
+{
+    public class ScalarQuery<T> : ScalarQuery, Castle.ActiveRecord.IActiveRecordQuery<T>
+    {
+        public ScalarQuery(Type targetType, QueryLanguage queryLanguage, string query) : base(targetType, queryLanguage, query)
+        {
+        }
+
+        public ScalarQuery(Type targetType, QueryLanguage queryLanguage, string query, object[] positionalParameters) : base(targetType, queryLanguage, query, positionalParameters)
+        {
+        }
+
+        public ScalarQuery(Type targetType, string query) : base(targetType, query)
+        {
+        }
+
+        public ScalarQuery(Type targetType, string query, object[] positionalParameters) : base(targetType, query, positionalParameters)
+        {
+        }
+
+        T Castle.ActiveRecord.IActiveRecordQuery<T>.Execute(ISession session)
+        {
+            return (T)this.InternalExecute(session);
+        }
+    }
+}
