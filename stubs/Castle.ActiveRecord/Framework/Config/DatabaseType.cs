@@ -1,5 +1,5 @@
 // Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): the database presets of
-// the fluent configuration (those the 001 files name). The 001 fakes name no value of it.
+// the fluent configuration. The 001 fakes name no value of it.
 namespace Castle.ActiveRecord.Framework.Config
 {
     public enum DatabaseType
