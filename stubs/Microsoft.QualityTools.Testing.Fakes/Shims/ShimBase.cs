@@ -13,5 +13,14 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
         }
 
         public Type ShimmedType { get; private set; }
+
+        /// <summary>
+        /// The shimmed instance, for a shim bound without naming the shimmed type; none for a shim of
+        /// static members.
+        /// </summary>
+        internal virtual object BoundInstance
+        {
+            get { return null; }
+        }
     }
 }

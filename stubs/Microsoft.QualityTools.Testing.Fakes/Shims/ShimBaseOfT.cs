@@ -34,5 +34,10 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
                 return this.instance;
             }
         }
+
+        internal override object BoundInstance
+        {
+            get { return this.Instance; }
+        }
     }
 }

@@ -64,6 +64,11 @@ namespace Microsoft.QualityTools.Testing.Fakes.Shims
             ShimsContext.Open().Bind(new ShimBinding(shim.Instance, typeof(TInterface), target));
         }
 
+        public static void Bind<TShim, TInterface>(TShim shim, TInterface target) where TShim : ShimBase
+        {
+            ShimsContext.Open().Bind(new ShimBinding(shim.BoundInstance, typeof(TInterface), target));
+        }
+
         private static void Set(Delegate shim, Type type, object instance, string name, BindingFlags flags, Type[] typeArguments, Type returnType, Type[] parameterTypes)
         {
             ShimsContext.Open().SetShim(new ShimRegistration(shim, type, instance, name, flags, typeArguments, returnType, parameterTypes));

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Castle.Core.Configuration;
+using Microsoft.QualityTools.Testing.Fakes;
 
 namespace Castle.ActiveRecord.Framework.Internal.Fakes
 {

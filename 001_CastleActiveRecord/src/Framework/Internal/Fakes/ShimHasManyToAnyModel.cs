@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
+using Microsoft.QualityTools.Testing.Fakes;
 using Castle.Core.Configuration;
 
 namespace Castle.ActiveRecord.Framework.Internal.Fakes
