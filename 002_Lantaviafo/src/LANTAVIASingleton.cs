@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Castle.ActiveRecord;
+using Castle.ActiveRecord.Framework.Config;
 
 namespace Lantavia.fo
 {
@@ -68,7 +69,9 @@ namespace Lantavia.fo
                 .Where(t => t.GetCustomAttribute<ActiveRecordAttribute>() != null &&
                             t.GetProperties().Any(p => p.GetCustomAttribute<PrimaryKeyAttribute>() != null || p.GetCustomAttribute<CompositeKeyAttribute>() != null))
                 .ToArray();
-            ActiveRecordStarter.Initialize(nhibernate, tablas);
+            InPlaceConfigurationSource origen = new InPlaceConfigurationSource();
+            origen.Add(typeof(ActiveRecordBase), nhibernate);
+            ActiveRecordStarter.Initialize(origen, tablas);
         }
 
         /// <summary>

@@ -1,12 +1,14 @@
 // Stand-in for Castle ActiveRecord 3.0: the start of ActiveRecord. Each class is mapped from its
 // attributes ([ActiveRecord], [PrimaryKey] or [CompositeKey] with [KeyProperty], [Property]) to an
 // NHibernate hbm mapping built in code, and NHibernate (dialect, driver and connection from the
-// properties given) does the work.
+// configuration source) does the work.
 using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Xml.Linq;
+using Castle.ActiveRecord.Framework;
+using Castle.Core.Configuration;
 using NHibernate;
 using NHibernate.Cfg;
 
@@ -19,12 +21,16 @@ namespace Castle.ActiveRecord
 
         /// <summary>
         /// Maps the given classes and builds the NHibernate session factory from the NHibernate
-        /// properties given (dialect, connection.driver_class, connection.connection_string, ...).
+        /// properties that the source holds for ActiveRecordBase (dialect, connection.driver_class,
+        /// connection.connection_string, ...), each as an "add" child with key and value.
         /// </summary>
-        public static void Initialize(IDictionary<string, string> properties, params Type[] types)
+        public static void Initialize(IConfigurationSource source, params Type[] types)
         {
             Configuration configuration = new Configuration();
-            configuration.SetProperties(new Dictionary<string, string>(properties));
+            foreach (IConfiguration property in source.GetConfiguration(typeof(ActiveRecordBase)).Children)
+            {
+                configuration.SetProperty(property.Attributes["key"], property.Attributes["value"]);
+            }
             foreach (Type type in types)
             {
                 configuration.AddXmlString(BuildMapping(type).ToString());

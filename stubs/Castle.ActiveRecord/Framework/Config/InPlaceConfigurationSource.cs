@@ -1,5 +1,7 @@
 // Stand-in for Castle ActiveRecord 3.0 (not served by any registry here): settings given in code.
 using System;
+using System.Collections.Generic;
+using Castle.Core.Configuration;
 
 namespace Castle.ActiveRecord.Framework.Config
 {
@@ -7,9 +9,26 @@ namespace Castle.ActiveRecord.Framework.Config
     {
         public virtual bool Searchable { get; set; }
 
+        private readonly Dictionary<Type, MutableConfiguration> configurations = new Dictionary<Type, MutableConfiguration>();
+
+        /// <summary>
+        /// Keeps the NHibernate properties for the type (ActiveRecordBase for every class), each as
+        /// an "add" child with key and value.
+        /// </summary>
+        public void Add(Type type, IDictionary<string, string> properties)
+        {
+            MutableConfiguration configuration = new MutableConfiguration("config");
+            foreach (KeyValuePair<string, string> property in properties)
+            {
+                configuration.CreateChild("add").Attribute("key", property.Key).Attribute("value", property.Value);
+            }
+            configurations[type] = configuration;
+        }
+
         public Castle.Core.Configuration.IConfiguration GetConfiguration(Type type)
         {
-            throw StandIn.NotRebuilt("InPlaceConfigurationSource.GetConfiguration");
+            MutableConfiguration configuration;
+            return configurations.TryGetValue(type, out configuration) ? configuration : null;
         }
 
         public bool Debug { get; set; }
