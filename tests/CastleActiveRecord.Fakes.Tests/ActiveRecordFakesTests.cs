@@ -1,7 +1,10 @@
 using System;
+using System.Collections;
 using System.Linq;
+using System.Reflection;
 using Castle.ActiveRecord;
 using Castle.ActiveRecord.Fakes;
+using Castle.ActiveRecord.Queries.Fakes;
 using Microsoft.QualityTools.Testing.Fakes;
 using Microsoft.QualityTools.Testing.Fakes.Stubs;
 using Xunit;
@@ -49,6 +52,22 @@ namespace CastleActiveRecord.Fakes.Tests
             Assert.False(registro.IsValid());
             Assert.Equal(new[] { "Falta el número de mesa" }, registro.ValidationErrorMessages);
             Assert.Equal("mesa", registro.ToString());
+        }
+
+        [Fact]
+        public void RecordHookAndCountQueryAnswerThroughTheirDelegates()
+        {
+            var stub = new StubActiveRecordBase<Mesa> { BeforeSaveIDictionary = estado => estado.Count > 1 };
+            MethodInfo beforeSave = typeof(ActiveRecordHooksBase).GetMethod("BeforeSave", BindingFlags.Instance | BindingFlags.NonPublic);
+            var estadoMesa = new Hashtable { { "Numero", 4 }, { "Comensales", 2 } };
+
+            Assert.True((bool)beforeSave.Invoke(stub, new object[] { estadoMesa }));
+            stub.BeforeSaveIDictionary = null;
+            stub.CallBase = true;
+            Assert.False((bool)beforeSave.Invoke(stub, new object[] { estadoMesa }));
+
+            IActiveRecordQuery cuenta = new StubCountQuery(typeof(Mesa)) { InternalExecuteISession = session => 7 };
+            Assert.Equal(7, cuenta.Execute(null));
         }
     }
 

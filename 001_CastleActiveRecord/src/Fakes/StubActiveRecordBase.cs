@@ -135,6 +135,232 @@ namespace Castle.ActiveRecord.Fakes {
                 return ToString01();
             }
         }
+
+        /// <summary>Sets the stub of ActiveRecordBase.BeforeSave(IDictionary state)</summary>
+        protected override bool BeforeSave(System.Collections.IDictionary state) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary, bool> fh1 = this.BeforeSave;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, state);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary, bool> fh2 = this.BeforeSaveIDictionary;
+            if ((fh2 != null)) {
+                return fh2(state);
+            }
+            if (this.___callBase) {
+                return base.BeforeSave(state);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase, bool>(this, "BeforeSave");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.BeforeDelete(IDictionary adapter)</summary>
+        protected override void BeforeDelete(System.Collections.IDictionary adapter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> fh1 = this.BeforeDelete;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, adapter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> fh2 = this.BeforeDeleteIDictionary;
+            if ((fh2 != null)) {
+                fh2(adapter);
+                return;
+            }
+            if (this.___callBase) {
+                base.BeforeDelete(adapter);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase>(this, "BeforeDelete");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.BeforeLoad(object id, IDictionary adapter)</summary>
+        protected override bool BeforeLoad(object id, System.Collections.IDictionary adapter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, bool> fh1 = this.BeforeLoad;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, id, adapter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, bool> fh2 = this.BeforeLoadObjectIDictionary;
+            if ((fh2 != null)) {
+                return fh2(id, adapter);
+            }
+            if (this.___callBase) {
+                return base.BeforeLoad(id, adapter);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase, bool>(this, "BeforeLoad");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.FindDirty(object id, IDictionary previousState, IDictionary currentState, IType[] types)</summary>
+        protected override int[] FindDirty(object id, System.Collections.IDictionary previousState, System.Collections.IDictionary currentState, NHibernate.Type.IType[] types) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], int[]> fh1 = this.FindDirty;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, new object[] {
+                            id,
+                            previousState,
+                            currentState,
+                            types});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], int[]> fh2 = this.FindDirtyObjectIDictionaryIDictionaryITypeArray;
+            if ((fh2 != null)) {
+                return fh2(id, previousState, currentState, types);
+            }
+            if (this.___callBase) {
+                return base.FindDirty(id, previousState, currentState, types);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase, int[]>(this, "FindDirty");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.OnFlushDirty(object id, IDictionary previousState, IDictionary currentState, IType[] types)</summary>
+        protected override bool OnFlushDirty(object id, System.Collections.IDictionary previousState, System.Collections.IDictionary currentState, NHibernate.Type.IType[] types) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], bool> fh1 = this.OnFlushDirty;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, new object[] {
+                            id,
+                            previousState,
+                            currentState,
+                            types});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], bool> fh2 = this.OnFlushDirtyObjectIDictionaryIDictionaryITypeArray;
+            if ((fh2 != null)) {
+                return fh2(id, previousState, currentState, types);
+            }
+            if (this.___callBase) {
+                return base.OnFlushDirty(id, previousState, currentState, types);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase, bool>(this, "OnFlushDirty");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.IsUnsaved()</summary>
+        protected override bool? IsUnsaved() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool?> fh1 = this.IsUnsaved;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool?> fh2 = this.IsUnsaved01;
+            if ((fh2 != null)) {
+                return fh2();
+            }
+            if (this.___callBase) {
+                return base.IsUnsaved();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase, bool?>(this, "IsUnsaved");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.OnDelete()</summary>
+        protected override void OnDelete() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnDelete;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnDelete01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnDelete();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase>(this, "OnDelete");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.OnLoad(object id)</summary>
+        protected override void OnLoad(object id) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fh1 = this.OnLoad;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, id);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fh2 = this.OnLoadObject;
+            if ((fh2 != null)) {
+                fh2(id);
+                return;
+            }
+            if (this.___callBase) {
+                base.OnLoad(id);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase>(this, "OnLoad");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.OnSave()</summary>
+        protected override void OnSave() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnSave;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnSave01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnSave();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase>(this, "OnSave");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.OnUpdate()</summary>
+        protected override void OnUpdate() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnUpdate;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnUpdate01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnUpdate();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase>(this, "OnUpdate");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.PostFlush()</summary>
+        protected override void PostFlush() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.PostFlush;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.PostFlush01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.PostFlush();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase>(this, "PostFlush");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase.PreFlush()</summary>
+        protected override void PreFlush() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.PreFlush;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.PreFlush01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.PreFlush();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase>(this, "PreFlush");
+        }
     }
 
     /// <summary>Stub type of Castle.ActiveRecord.ActiveRecordBase`1</summary>
@@ -258,6 +484,232 @@ namespace Castle.ActiveRecord.Fakes {
             else {
                 return ToString01();
             }
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.BeforeSave(IDictionary state)</summary>
+        protected override bool BeforeSave(System.Collections.IDictionary state) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary, bool> fh1 = this.BeforeSave;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, state);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary, bool> fh2 = this.BeforeSaveIDictionary;
+            if ((fh2 != null)) {
+                return fh2(state);
+            }
+            if (this.___callBase) {
+                return base.BeforeSave(state);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase<T>, bool>(this, "BeforeSave");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.BeforeDelete(IDictionary adapter)</summary>
+        protected override void BeforeDelete(System.Collections.IDictionary adapter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> fh1 = this.BeforeDelete;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, adapter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> fh2 = this.BeforeDeleteIDictionary;
+            if ((fh2 != null)) {
+                fh2(adapter);
+                return;
+            }
+            if (this.___callBase) {
+                base.BeforeDelete(adapter);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase<T>>(this, "BeforeDelete");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.BeforeLoad(object id, IDictionary adapter)</summary>
+        protected override bool BeforeLoad(object id, System.Collections.IDictionary adapter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, bool> fh1 = this.BeforeLoad;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, id, adapter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, bool> fh2 = this.BeforeLoadObjectIDictionary;
+            if ((fh2 != null)) {
+                return fh2(id, adapter);
+            }
+            if (this.___callBase) {
+                return base.BeforeLoad(id, adapter);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase<T>, bool>(this, "BeforeLoad");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.FindDirty(object id, IDictionary previousState, IDictionary currentState, IType[] types)</summary>
+        protected override int[] FindDirty(object id, System.Collections.IDictionary previousState, System.Collections.IDictionary currentState, NHibernate.Type.IType[] types) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], int[]> fh1 = this.FindDirty;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, new object[] {
+                            id,
+                            previousState,
+                            currentState,
+                            types});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], int[]> fh2 = this.FindDirtyObjectIDictionaryIDictionaryITypeArray;
+            if ((fh2 != null)) {
+                return fh2(id, previousState, currentState, types);
+            }
+            if (this.___callBase) {
+                return base.FindDirty(id, previousState, currentState, types);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase<T>, int[]>(this, "FindDirty");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.OnFlushDirty(object id, IDictionary previousState, IDictionary currentState, IType[] types)</summary>
+        protected override bool OnFlushDirty(object id, System.Collections.IDictionary previousState, System.Collections.IDictionary currentState, NHibernate.Type.IType[] types) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], bool> fh1 = this.OnFlushDirty;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, new object[] {
+                            id,
+                            previousState,
+                            currentState,
+                            types});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], bool> fh2 = this.OnFlushDirtyObjectIDictionaryIDictionaryITypeArray;
+            if ((fh2 != null)) {
+                return fh2(id, previousState, currentState, types);
+            }
+            if (this.___callBase) {
+                return base.OnFlushDirty(id, previousState, currentState, types);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase<T>, bool>(this, "OnFlushDirty");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.IsUnsaved()</summary>
+        protected override bool? IsUnsaved() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool?> fh1 = this.IsUnsaved;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool?> fh2 = this.IsUnsaved01;
+            if ((fh2 != null)) {
+                return fh2();
+            }
+            if (this.___callBase) {
+                return base.IsUnsaved();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordBase<T>, bool?>(this, "IsUnsaved");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.OnDelete()</summary>
+        protected override void OnDelete() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnDelete;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnDelete01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnDelete();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase<T>>(this, "OnDelete");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.OnLoad(object id)</summary>
+        protected override void OnLoad(object id) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fh1 = this.OnLoad;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, id);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fh2 = this.OnLoadObject;
+            if ((fh2 != null)) {
+                fh2(id);
+                return;
+            }
+            if (this.___callBase) {
+                base.OnLoad(id);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase<T>>(this, "OnLoad");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.OnSave()</summary>
+        protected override void OnSave() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnSave;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnSave01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnSave();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase<T>>(this, "OnSave");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.OnUpdate()</summary>
+        protected override void OnUpdate() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnUpdate;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnUpdate01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnUpdate();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase<T>>(this, "OnUpdate");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.PostFlush()</summary>
+        protected override void PostFlush() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.PostFlush;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.PostFlush01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.PostFlush();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase<T>>(this, "PostFlush");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordBase`1.PreFlush()</summary>
+        protected override void PreFlush() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.PreFlush;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.PreFlush01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.PreFlush();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordBase<T>>(this, "PreFlush");
         }
     }
 }

@@ -262,5 +262,231 @@ namespace Castle.ActiveRecord.Fakes
                 return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordHooksValidationBase, string[]>(this, "get_ValidationErrorMessages");
             }
         }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.BeforeSave(IDictionary state)</summary>
+        protected override bool BeforeSave(System.Collections.IDictionary state) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary, bool> fh1 = this.BeforeSave;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, state);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<System.Collections.IDictionary, bool> fh2 = this.BeforeSaveIDictionary;
+            if ((fh2 != null)) {
+                return fh2(state);
+            }
+            if (this.___callBase) {
+                return base.BeforeSave(state);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordHooksValidationBase, bool>(this, "BeforeSave");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.BeforeDelete(IDictionary adapter)</summary>
+        protected override void BeforeDelete(System.Collections.IDictionary adapter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> fh1 = this.BeforeDelete;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, adapter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<System.Collections.IDictionary> fh2 = this.BeforeDeleteIDictionary;
+            if ((fh2 != null)) {
+                fh2(adapter);
+                return;
+            }
+            if (this.___callBase) {
+                base.BeforeDelete(adapter);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordHooksValidationBase>(this, "BeforeDelete");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.BeforeLoad(object id, IDictionary adapter)</summary>
+        protected override bool BeforeLoad(object id, System.Collections.IDictionary adapter) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, bool> fh1 = this.BeforeLoad;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, id, adapter);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, bool> fh2 = this.BeforeLoadObjectIDictionary;
+            if ((fh2 != null)) {
+                return fh2(id, adapter);
+            }
+            if (this.___callBase) {
+                return base.BeforeLoad(id, adapter);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordHooksValidationBase, bool>(this, "BeforeLoad");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.FindDirty(object id, IDictionary previousState, IDictionary currentState, IType[] types)</summary>
+        protected override int[] FindDirty(object id, System.Collections.IDictionary previousState, System.Collections.IDictionary currentState, NHibernate.Type.IType[] types) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], int[]> fh1 = this.FindDirty;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, new object[] {
+                            id,
+                            previousState,
+                            currentState,
+                            types});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], int[]> fh2 = this.FindDirtyObjectIDictionaryIDictionaryITypeArray;
+            if ((fh2 != null)) {
+                return fh2(id, previousState, currentState, types);
+            }
+            if (this.___callBase) {
+                return base.FindDirty(id, previousState, currentState, types);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordHooksValidationBase, int[]>(this, "FindDirty");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.OnFlushDirty(object id, IDictionary previousState, IDictionary currentState, IType[] types)</summary>
+        protected override bool OnFlushDirty(object id, System.Collections.IDictionary previousState, System.Collections.IDictionary currentState, NHibernate.Type.IType[] types) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], bool> fh1 = this.OnFlushDirty;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, new object[] {
+                            id,
+                            previousState,
+                            currentState,
+                            types});
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, System.Collections.IDictionary, System.Collections.IDictionary, NHibernate.Type.IType[], bool> fh2 = this.OnFlushDirtyObjectIDictionaryIDictionaryITypeArray;
+            if ((fh2 != null)) {
+                return fh2(id, previousState, currentState, types);
+            }
+            if (this.___callBase) {
+                return base.OnFlushDirty(id, previousState, currentState, types);
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordHooksValidationBase, bool>(this, "OnFlushDirty");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.IsUnsaved()</summary>
+        protected override bool? IsUnsaved() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool?> fh1 = this.IsUnsaved;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<bool?> fh2 = this.IsUnsaved01;
+            if ((fh2 != null)) {
+                return fh2();
+            }
+            if (this.___callBase) {
+                return base.IsUnsaved();
+            }
+            return ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.Result<StubActiveRecordHooksValidationBase, bool?>(this, "IsUnsaved");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.OnDelete()</summary>
+        protected override void OnDelete() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnDelete;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnDelete01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnDelete();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordHooksValidationBase>(this, "OnDelete");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.OnLoad(object id)</summary>
+        protected override void OnLoad(object id) {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fh1 = this.OnLoad;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1, id);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object> fh2 = this.OnLoadObject;
+            if ((fh2 != null)) {
+                fh2(id);
+                return;
+            }
+            if (this.___callBase) {
+                base.OnLoad(id);
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordHooksValidationBase>(this, "OnLoad");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.OnSave()</summary>
+        protected override void OnSave() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnSave;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnSave01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnSave();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordHooksValidationBase>(this, "OnSave");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.OnUpdate()</summary>
+        protected override void OnUpdate() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.OnUpdate;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.OnUpdate01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.OnUpdate();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordHooksValidationBase>(this, "OnUpdate");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.PostFlush()</summary>
+        protected override void PostFlush() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.PostFlush;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.PostFlush01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.PostFlush();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordHooksValidationBase>(this, "PostFlush");
+        }
+
+        /// <summary>Sets the stub of ActiveRecordHooksValidationBase.PreFlush()</summary>
+        protected override void PreFlush() {
+            Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)(this)).InstanceObserver;
+            if ((observer != null)) {
+                Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh1 = this.PreFlush;
+                observer.Enter(typeof(Castle.ActiveRecord.ActiveRecordHooksBase), fh1);
+            }
+            Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action fh2 = this.PreFlush01;
+            if ((fh2 != null)) {
+                fh2();
+                return;
+            }
+            if (this.___callBase) {
+                base.PreFlush();
+                return;
+            }
+            ((Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)(this)).InstanceBehavior.VoidResult<StubActiveRecordHooksValidationBase>(this, "PreFlush");
+        }
     }
 }

@@ -146,5 +146,199 @@ namespace Castle.ActiveRecord.Fakes
             }
         }
         #endregion
+        #region Method implementations
+        /// <summary>Sets the stub of AbstractScope.DiscardSessions(ICollection`1 sessions)</summary>
+        protected override void DiscardSessions(global::System.Collections.Generic.ICollection<global::NHibernate.ISession> sessions)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "DiscardSessions", new global::System.Type[] {typeof(global::System.Collections.Generic.ICollection<global::NHibernate.ISession>)}, new global::System.Type[] {typeof(void)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @sessions);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>> ___sessionsDelegate = this.DiscardSessionsICollectionOfISession;
+                if (___sessionsDelegate != null)
+                {
+                    ___sessionsDelegate(@sessions);
+                    return;
+                }
+            }
+            if (CallBase == true)
+            {
+                base.DiscardSessions(@sessions);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSessionScope>(this, "DiscardSessions");
+        }
+        /// <summary>Sets the stub of AbstractScope.FailSession(ISession session)</summary>
+        public override void FailSession(global::NHibernate.ISession session)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "FailSession", new global::System.Type[] {typeof(global::NHibernate.ISession)}, new global::System.Type[] {typeof(void)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @session);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession> ___sessionDelegate = this.FailSessionISession;
+                if (___sessionDelegate != null)
+                {
+                    ___sessionDelegate(@session);
+                    return;
+                }
+            }
+            if (CallBase == true)
+            {
+                base.FailSession(@session);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSessionScope>(this, "FailSession");
+        }
+        /// <summary>Sets the stub of AbstractScope.Flush()</summary>
+        public override void Flush()
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "Flush", new global::System.Type[] {}, new global::System.Type[] {typeof(void)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action ___callDelegate = this.Flush01;
+                if (___callDelegate != null)
+                {
+                    ___callDelegate();
+                    return;
+                }
+            }
+            if (CallBase == true)
+            {
+                base.Flush();
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSessionScope>(this, "Flush");
+        }
+        /// <summary>Sets the stub of AbstractScope.GetSession(object key)</summary>
+        public override global::NHibernate.ISession GetSession(object key)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NHibernate.ISession> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NHibernate.ISession>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NHibernate.ISession>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "GetSession", new global::System.Type[] {typeof(object)}, new global::System.Type[] {typeof(global::NHibernate.ISession)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @key);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, global::NHibernate.ISession> ___keyDelegate = this.GetSessionObject;
+                if (___keyDelegate != null)
+                    return ___keyDelegate(@key);
+                else if (CallBase == true)
+                    return base.GetSession(@key);
+                else
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSessionScope, global::NHibernate.ISession>(this, "GetSession");
+            }
+        }
+        /// <summary>Sets the stub of AbstractScope.Initialize(ISession session)</summary>
+        protected override void Initialize(global::NHibernate.ISession session)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "Initialize", new global::System.Type[] {typeof(global::NHibernate.ISession)}, new global::System.Type[] {typeof(void)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @session);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::NHibernate.ISession> ___sessionDelegate = this.InitializeISession;
+                if (___sessionDelegate != null)
+                {
+                    ___sessionDelegate(@session);
+                    return;
+                }
+            }
+            if (CallBase == true)
+            {
+                base.Initialize(@session);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSessionScope>(this, "Initialize");
+        }
+        /// <summary>Sets the stub of AbstractScope.IsKeyKnown(object key)</summary>
+        public override bool IsKeyKnown(object key)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "IsKeyKnown", new global::System.Type[] {typeof(object)}, new global::System.Type[] {typeof(bool)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @key);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object, bool> ___keyDelegate = this.IsKeyKnownObject;
+                if (___keyDelegate != null)
+                    return ___keyDelegate(@key);
+                else if (CallBase == true)
+                    return base.IsKeyKnown(@key);
+                else
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSessionScope, bool>(this, "IsKeyKnown");
+            }
+        }
+        /// <summary>Sets the stub of AbstractScope.OpenSession(ISessionFactory sessionFactory, IInterceptor interceptor)</summary>
+        public override global::NHibernate.ISession OpenSession(global::NHibernate.ISessionFactory sessionFactory, global::NHibernate.IInterceptor interceptor)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISessionFactory, global::NHibernate.IInterceptor, global::NHibernate.ISession> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISessionFactory, global::NHibernate.IInterceptor, global::NHibernate.ISession>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISessionFactory, global::NHibernate.IInterceptor, global::NHibernate.ISession>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "OpenSession", new global::System.Type[] {typeof(global::NHibernate.ISessionFactory), typeof(global::NHibernate.IInterceptor)}, new global::System.Type[] {typeof(global::NHibernate.ISession)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @sessionFactory, @interceptor);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISessionFactory, global::NHibernate.IInterceptor, global::NHibernate.ISession> ___sessionFactoryDelegate = this.OpenSessionISessionFactoryIInterceptor;
+                if (___sessionFactoryDelegate != null)
+                    return ___sessionFactoryDelegate(@sessionFactory, @interceptor);
+                else if (CallBase == true)
+                    return base.OpenSession(@sessionFactory, @interceptor);
+                else
+                    return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSessionScope, global::NHibernate.ISession>(this, "OpenSession");
+            }
+        }
+        /// <summary>Sets the stub of AbstractScope.PerformDisposal(ICollection`1 sessions)</summary>
+        protected override void PerformDisposal(global::System.Collections.Generic.ICollection<global::NHibernate.ISession> sessions)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "PerformDisposal", new global::System.Type[] {typeof(global::System.Collections.Generic.ICollection<global::NHibernate.ISession>)}, new global::System.Type[] {typeof(void)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @sessions);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<global::System.Collections.Generic.ICollection<global::NHibernate.ISession>> ___sessionsDelegate = this.PerformDisposalICollectionOfISession;
+                if (___sessionsDelegate != null)
+                {
+                    ___sessionsDelegate(@sessions);
+                    return;
+                }
+            }
+            if (CallBase == true)
+            {
+                base.PerformDisposal(@sessions);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSessionScope>(this, "PerformDisposal");
+        }
+        /// <summary>Sets the stub of AbstractScope.RegisterSession(object key, ISession session)</summary>
+        public override void RegisterSession(object key, global::NHibernate.ISession session)
+        {
+            if (((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)) != null)
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NHibernate.ISession> ___userDelegate = (global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NHibernate.ISession>)global::Microsoft.QualityTools.Testing.Fakes.Stubs.StubRuntime.BindMethod(typeof(global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NHibernate.ISession>), (object)this, typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), "RegisterSession", new global::System.Type[] {typeof(object), typeof(global::NHibernate.ISession)}, new global::System.Type[] {typeof(void)});
+                ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver)((this as global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable).InstanceObserver)).Enter(typeof(global::Castle.ActiveRecord.Framework.Scopes.AbstractScope), ___userDelegate, @key, @session);
+            }
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Action<object, global::NHibernate.ISession> ___keyDelegate = this.RegisterSessionObjectISession;
+                if (___keyDelegate != null)
+                {
+                    ___keyDelegate(@key, @session);
+                    return;
+                }
+            }
+            if (CallBase == true)
+            {
+                base.RegisterSession(@key, @session);
+                return;
+            }
+            ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.VoidResult<StubSessionScope>(this, "RegisterSession");
+        }
+        #endregion
     }
 }

@@ -501,6 +501,102 @@ namespace Castle.ActiveRecord.Queries.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of ScalarQuery.Clone()</summary>
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d = this.Clone;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01 = this.Clone01;
+            if ((Clone01 == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.Clone();
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery, object>(this, "Clone");
+            }
+            else
+            {
+                return Clone01();
+            }
+        }
+
+        /// <summary>Sets the stub of ScalarQuery.CreateQuery(ISession session)</summary>
+        protected override global::NHibernate.IQuery CreateQuery(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> d = this.CreateQuery;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> CreateQueryISession = this.CreateQueryISession;
+            if ((CreateQueryISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.CreateQuery(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery, global::NHibernate.IQuery>(this, "CreateQuery");
+            }
+            else
+            {
+                return CreateQueryISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of ScalarQuery.InternalEnumerate(ISession session)</summary>
+        protected override global::System.Collections.IEnumerable InternalEnumerate(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> d = this.InternalEnumerate;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> InternalEnumerateISession = this.InternalEnumerateISession;
+            if ((InternalEnumerateISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalEnumerate(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery, global::System.Collections.IEnumerable>(this, "InternalEnumerate");
+            }
+            else
+            {
+                return InternalEnumerateISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of ScalarQuery.InternalExecute(ISession session)</summary>
+        protected override object InternalExecute(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> d = this.InternalExecute;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> InternalExecuteISession = this.InternalExecuteISession;
+            if ((InternalExecuteISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalExecute(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery, object>(this, "InternalExecute");
+            }
+            else
+            {
+                return InternalExecuteISession(session);
+            }
+        }
     }
     
     /// <summary>Stub type of Castle.ActiveRecord.Queries.ScalarQuery`1 </summary>
@@ -629,6 +725,102 @@ namespace Castle.ActiveRecord.Queries.Fakes
             set
             {
                 this.___instanceObserver = value;
+            }
+        }
+
+        /// <summary>Sets the stub of ScalarQuery`1.Clone()</summary>
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d = this.Clone;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery<T>), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01 = this.Clone01;
+            if ((Clone01 == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.Clone();
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery<T>, object>(this, "Clone");
+            }
+            else
+            {
+                return Clone01();
+            }
+        }
+
+        /// <summary>Sets the stub of ScalarQuery`1.CreateQuery(ISession session)</summary>
+        protected override global::NHibernate.IQuery CreateQuery(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> d = this.CreateQuery;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery<T>), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> CreateQueryISession = this.CreateQueryISession;
+            if ((CreateQueryISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.CreateQuery(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery<T>, global::NHibernate.IQuery>(this, "CreateQuery");
+            }
+            else
+            {
+                return CreateQueryISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of ScalarQuery`1.InternalEnumerate(ISession session)</summary>
+        protected override global::System.Collections.IEnumerable InternalEnumerate(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> d = this.InternalEnumerate;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery<T>), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> InternalEnumerateISession = this.InternalEnumerateISession;
+            if ((InternalEnumerateISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalEnumerate(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery<T>, global::System.Collections.IEnumerable>(this, "InternalEnumerate");
+            }
+            else
+            {
+                return InternalEnumerateISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of ScalarQuery`1.InternalExecute(ISession session)</summary>
+        protected override object InternalExecute(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> d = this.InternalExecute;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ScalarQuery<T>), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> InternalExecuteISession = this.InternalExecuteISession;
+            if ((InternalExecuteISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalExecute(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubScalarQuery<T>, object>(this, "InternalExecute");
+            }
+            else
+            {
+                return InternalExecuteISession(session);
             }
         }
     }
@@ -765,6 +957,102 @@ namespace Castle.ActiveRecord.Queries.Fakes
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of SimpleQuery.Clone()</summary>
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d = this.Clone;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01 = this.Clone01;
+            if ((Clone01 == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.Clone();
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery, object>(this, "Clone");
+            }
+            else
+            {
+                return Clone01();
+            }
+        }
+
+        /// <summary>Sets the stub of SimpleQuery.CreateQuery(ISession session)</summary>
+        protected override global::NHibernate.IQuery CreateQuery(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> d = this.CreateQuery;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> CreateQueryISession = this.CreateQueryISession;
+            if ((CreateQueryISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.CreateQuery(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery, global::NHibernate.IQuery>(this, "CreateQuery");
+            }
+            else
+            {
+                return CreateQueryISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of SimpleQuery.InternalEnumerate(ISession session)</summary>
+        protected override global::System.Collections.IEnumerable InternalEnumerate(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> d = this.InternalEnumerate;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> InternalEnumerateISession = this.InternalEnumerateISession;
+            if ((InternalEnumerateISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalEnumerate(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery, global::System.Collections.IEnumerable>(this, "InternalEnumerate");
+            }
+            else
+            {
+                return InternalEnumerateISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of SimpleQuery.InternalExecute(ISession session)</summary>
+        protected override object InternalExecute(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> d = this.InternalExecute;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> InternalExecuteISession = this.InternalExecuteISession;
+            if ((InternalExecuteISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalExecute(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery, object>(this, "InternalExecute");
+            }
+            else
+            {
+                return InternalExecuteISession(session);
+            }
+        }
     }
     
     /// <summary>Stub type of Castle.ActiveRecord.Queries.SimpleQuery`1 </summary>
@@ -888,6 +1176,102 @@ namespace Castle.ActiveRecord.Queries.Fakes
             set
             {
                 this.___instanceObserver = value;
+            }
+        }
+
+        /// <summary>Sets the stub of SimpleQuery`1.Clone()</summary>
+        public override object Clone()
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d = this.Clone;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery<T>), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01 = this.Clone01;
+            if ((Clone01 == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.Clone();
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery<T>, object>(this, "Clone");
+            }
+            else
+            {
+                return Clone01();
+            }
+        }
+
+        /// <summary>Sets the stub of SimpleQuery`1.CreateQuery(ISession session)</summary>
+        protected override global::NHibernate.IQuery CreateQuery(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> d = this.CreateQuery;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery<T>), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> CreateQueryISession = this.CreateQueryISession;
+            if ((CreateQueryISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.CreateQuery(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery<T>, global::NHibernate.IQuery>(this, "CreateQuery");
+            }
+            else
+            {
+                return CreateQueryISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of SimpleQuery`1.InternalEnumerate(ISession session)</summary>
+        protected override global::System.Collections.IEnumerable InternalEnumerate(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> d = this.InternalEnumerate;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery<T>), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> InternalEnumerateISession = this.InternalEnumerateISession;
+            if ((InternalEnumerateISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalEnumerate(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery<T>, global::System.Collections.IEnumerable>(this, "InternalEnumerate");
+            }
+            else
+            {
+                return InternalEnumerateISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of SimpleQuery`1.InternalExecute(ISession session)</summary>
+        protected override object InternalExecute(global::NHibernate.ISession session)
+        {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null))
+            {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> d = this.InternalExecute;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.SimpleQuery<T>), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> InternalExecuteISession = this.InternalExecuteISession;
+            if ((InternalExecuteISession == null))
+            {
+                if (this.___callBase)
+                {
+                    return base.InternalExecute(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubSimpleQuery<T>, object>(this, "InternalExecute");
+            }
+            else
+            {
+                return InternalExecuteISession(session);
             }
         }
     }

@@ -77,5 +77,81 @@ namespace Castle.ActiveRecord.Queries.Fakes {
                 this.___instanceObserver = value;
             }
         }
+
+        /// <summary>Sets the stub of ActiveRecordCriteriaQuery.Clone()</summary>
+        public override object Clone() {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> d = this.Clone;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ActiveRecordCriteriaQuery), d);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<object> Clone01 = this.Clone01;
+            if ((Clone01 == null)) {
+                if (this.___callBase) {
+                    return base.Clone();
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubActiveRecordCriteriaQuery, object>(this, "Clone");
+            }
+            else {
+                return Clone01();
+            }
+        }
+
+        /// <summary>Sets the stub of ActiveRecordCriteriaQuery.CreateQuery(ISession session)</summary>
+        protected override global::NHibernate.IQuery CreateQuery(global::NHibernate.ISession session) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> d = this.CreateQuery;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ActiveRecordCriteriaQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::NHibernate.IQuery> CreateQueryISession = this.CreateQueryISession;
+            if ((CreateQueryISession == null)) {
+                if (this.___callBase) {
+                    return base.CreateQuery(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubActiveRecordCriteriaQuery, global::NHibernate.IQuery>(this, "CreateQuery");
+            }
+            else {
+                return CreateQueryISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of ActiveRecordCriteriaQuery.InternalEnumerate(ISession session)</summary>
+        protected override global::System.Collections.IEnumerable InternalEnumerate(global::NHibernate.ISession session) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> d = this.InternalEnumerate;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ActiveRecordCriteriaQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, global::System.Collections.IEnumerable> InternalEnumerateISession = this.InternalEnumerateISession;
+            if ((InternalEnumerateISession == null)) {
+                if (this.___callBase) {
+                    return base.InternalEnumerate(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubActiveRecordCriteriaQuery, global::System.Collections.IEnumerable>(this, "InternalEnumerate");
+            }
+            else {
+                return InternalEnumerateISession(session);
+            }
+        }
+
+        /// <summary>Sets the stub of ActiveRecordCriteriaQuery.InternalExecute(ISession session)</summary>
+        protected override object InternalExecute(global::NHibernate.ISession session) {
+            global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObserver observer = ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStubObservable)this).InstanceObserver;
+            if ((observer != null)) {
+                global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> d = this.InternalExecute;
+                observer.Enter(typeof(global::Castle.ActiveRecord.Queries.ActiveRecordCriteriaQuery), d, session);
+            }
+            global::Microsoft.QualityTools.Testing.Fakes.FakesDelegates.Func<global::NHibernate.ISession, object> InternalExecuteISession = this.InternalExecuteISession;
+            if ((InternalExecuteISession == null)) {
+                if (this.___callBase) {
+                    return base.InternalExecute(session);
+                }
+                return ((global::Microsoft.QualityTools.Testing.Fakes.Stubs.IStub)this).InstanceBehavior.Result<StubActiveRecordCriteriaQuery, object>(this, "InternalExecute");
+            }
+            else {
+                return InternalExecuteISession(session);
+            }
+        }
     }
 }

@@ -173,5 +173,93 @@ namespace Castle.ActiveRecord.Framework.Validators.Fakes
                 }
             }
         }
+
+        /// <summary>Sets the stub of IsUniqueValidator.ApplyBrowserValidation(BrowserValidationConfiguration configToApply, InputElementType inputType, IBrowserValidationGenerator generator, IDictionary inputAttributes, String instanceName)</summary>
+        public override void ApplyBrowserValidation(Castle.Components.Validator.BrowserValidationConfiguration configToApply, Castle.Components.Validator.InputElementType inputType, Castle.Components.Validator.IBrowserValidationGenerator generator, System.Collections.IDictionary inputAttributes, System.String instanceName)
+        {
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
+            {
+                var stubDelegate = new FakesDelegates.Action<Castle.Components.Validator.BrowserValidationConfiguration, Castle.Components.Validator.InputElementType, Castle.Components.Validator.IBrowserValidationGenerator, System.Collections.IDictionary, System.String>(this.ApplyBrowserValidation);
+                observer.Enter(typeof(IsUniqueValidator), stubDelegate, configToApply, inputType, generator, inputAttributes, instanceName);
+            }
+            var func = this.ApplyBrowserValidationBrowserValidationConfigurationInputElementTypeIBrowserValidationGeneratorIDictionaryString;
+            if (func != null)
+            {
+                func(configToApply, inputType, generator, inputAttributes, instanceName);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.ApplyBrowserValidation(configToApply, inputType, generator, inputAttributes, instanceName);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubIsUniqueValidator>(this, "ApplyBrowserValidation");
+        }
+
+        /// <summary>Sets the stub of IsUniqueValidator.BuildErrorMessage()</summary>
+        protected override System.String BuildErrorMessage()
+        {
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
+            {
+                var stubDelegate = new FakesDelegates.Func<System.String>(this.BuildErrorMessage);
+                observer.Enter(typeof(IsUniqueValidator), stubDelegate);
+            }
+            var func = this.BuildErrorMessage01;
+            if (func != null)
+            {
+                return func();
+            }
+            if (this.___callBase)
+            {
+                return base.BuildErrorMessage();
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubIsUniqueValidator, System.String>(this, "BuildErrorMessage");
+        }
+
+        /// <summary>Sets the stub of AbstractValidator.Initialize(IValidatorRegistry registry, PropertyInfo property)</summary>
+        public override void Initialize(Castle.Components.Validator.IValidatorRegistry registry, System.Reflection.PropertyInfo property)
+        {
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
+            {
+                var stubDelegate = new FakesDelegates.Action<Castle.Components.Validator.IValidatorRegistry, System.Reflection.PropertyInfo>(this.Initialize);
+                observer.Enter(typeof(IsUniqueValidator), stubDelegate, registry, property);
+            }
+            var func = this.InitializeIValidatorRegistryPropertyInfo;
+            if (func != null)
+            {
+                func(registry, property);
+                return;
+            }
+            if (this.___callBase)
+            {
+                base.Initialize(registry, property);
+                return;
+            }
+            ((IStub)this).InstanceBehavior.VoidResult<StubIsUniqueValidator>(this, "Initialize");
+        }
+
+        /// <summary>Sets the stub of IsUniqueValidator.IsValid(Object instance, Object fieldValue)</summary>
+        public override System.Boolean IsValid(System.Object instance, System.Object fieldValue)
+        {
+            var observer = (this as IStubObservable).InstanceObserver;
+            if (observer != null)
+            {
+                var stubDelegate = new FakesDelegates.Func<System.Object, System.Object, System.Boolean>(this.IsValid);
+                observer.Enter(typeof(IsUniqueValidator), stubDelegate, instance, fieldValue);
+            }
+            var func = this.IsValidObjectObject;
+            if (func != null)
+            {
+                return func(instance, fieldValue);
+            }
+            if (this.___callBase)
+            {
+                return base.IsValid(instance, fieldValue);
+            }
+            return ((IStub)this).InstanceBehavior.Result<StubIsUniqueValidator, System.Boolean>(this, "IsValid");
+        }
     }
 }
