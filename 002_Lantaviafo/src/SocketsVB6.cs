@@ -15,6 +15,7 @@ namespace Lantavia.fo
         public IPEndPoint IP;
         Socket socket = null;
         public bool _recibiendo = false;
+        private readonly object _bloqueo = new object();
 
         /// <summary>
         /// Default 20 s; Conectar replaces it with TimeoutReinicioFrontOfficeService seconds when
@@ -71,8 +72,8 @@ namespace Lantavia.fo
         {
             Hashtable result = new Hashtable();
 
-            // The check and the later set of _recibiendo are not atomic, so two threads can still
-            // both send at once.
+            // The check and the later set of _recibiendo are not atomic; the exchange itself is
+            // serialized by a lock so only one request uses the socket at a time.
             while (this._recibiendo)
             {
                 if (LANTAVIASingleton.Instance._log != null && accion != "Log") LANTAVIASingleton.Instance._log.Invoke("En cola: " + accion);
@@ -85,7 +86,8 @@ namespace Lantavia.fo
             param["accion"] = accion;
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(param);
 
-            string json_resultado = this.EnviaPeticion(json);
+            string json_resultado;
+            lock (_bloqueo) json_resultado = this.EnviaPeticion(json);
 
             result = Newtonsoft.Json.JsonConvert.DeserializeObject<Hashtable>(json_resultado);
 
@@ -148,7 +150,8 @@ namespace Lantavia.fo
                 timeout_peticion_reinicio = AccesoDatos.ToInt(LANTAVIASingleton.Instance.Parametros.GetValor("TimeoutReinicioFrontOfficeService", "SOFTWARE\\LANTAVIA\\FrontOffice"), 0)*1000;
             }
 
-            // The socket is created once and reused across connection attempts.
+            // A socket that is not connected is discarded and a new one is created.
+            if (socket != null && !socket.Connected) { socket.Close(); socket = null; }
             if (socket == null) socket = new System.Net.Sockets.Socket(System.Net.Sockets.AddressFamily.InterNetwork, System.Net.Sockets.SocketType.Stream, System.Net.Sockets.ProtocolType.Tcp);
 
             try

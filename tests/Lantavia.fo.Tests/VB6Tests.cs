@@ -216,6 +216,29 @@ namespace Lantavia.fo.Tests
         }
 
         [Fact]
+        public void TrasCerrarElFrontOfficeLaConexionSeVuelveAAbrir()
+        {
+            Action<object, Exception> errorProvider = LANTAVIASingleton.Instance._errorProvider;
+            LANTAVIASingleton.Instance._errorProvider = (o, e) => { };
+            frontOffice.SinRespuesta = true;
+            try
+            {
+                Assert.Null(vb6.EjecutaInstruccionVB6("Prueba", new Hashtable()));
+                frontOffice.SinRespuesta = false;
+
+                // El socket sabe que está cerrado cuando falla una lectura o un envío: tras dos
+                // peticiones fallidas, la siguiente abre una conexión nueva.
+                IDictionary resultado = null;
+                for (int i = 0; i < 3 && resultado == null; i++) resultado = vb6.EjecutaInstruccionVB6("Cobrar", new Hashtable());
+                Assert.Equal("Cobrar", resultado["accion"]);
+            }
+            finally
+            {
+                LANTAVIASingleton.Instance._errorProvider = errorProvider;
+            }
+        }
+
+        [Fact]
         public void LogLlegaAlFrontOffice()
         {
             vb6.Log("Mesa 4 abierta");
