@@ -45,9 +45,8 @@ namespace Castle.ActiveRecord
         }
 
         /// <summary>
-        /// The hbm mapping of one class. The key comes first; a [Property] whose column is also a key
-        /// column is mapped read-only (insert and update false), as NHibernate wants each column
-        /// written once.
+        /// The hbm mapping of one class. The key comes first; a [Property] with Insert or Update false
+        /// is left out of inserts or updates, as NHibernate wants each column written once.
         /// </summary>
         static XDocument BuildMapping(Type type)
         {
@@ -58,16 +57,13 @@ namespace Castle.ActiveRecord
                 new XAttribute("lazy", "false"));
 
             PropertyInfo[] properties = type.GetProperties(BindingFlags.Public | BindingFlags.Instance);
-            HashSet<string> keyColumns = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
             foreach (PropertyInfo property in properties)
             {
                 PrimaryKeyAttribute primaryKey = property.GetCustomAttribute<PrimaryKeyAttribute>(false);
                 if (primaryKey != null)
                 {
-                    string column = primaryKey.Column ?? property.Name;
-                    keyColumns.Add(column);
                     mappedClass.Add(new XElement(hbm + "id",
-                        new XAttribute("name", property.Name), new XAttribute("column", column),
+                        new XAttribute("name", property.Name), new XAttribute("column", primaryKey.Column ?? property.Name),
                         new XElement(hbm + "generator", new XAttribute("class", "assigned"))));
                 }
                 else if (property.GetCustomAttribute<CompositeKeyAttribute>(false) != null)
@@ -78,10 +74,8 @@ namespace Castle.ActiveRecord
                     {
                         KeyPropertyAttribute key = keyProperty.GetCustomAttribute<KeyPropertyAttribute>(false);
                         if (key == null) continue;
-                        string column = key.Column ?? keyProperty.Name;
-                        keyColumns.Add(column);
                         compositeId.Add(new XElement(hbm + "key-property",
-                            new XAttribute("name", keyProperty.Name), new XAttribute("column", column)));
+                            new XAttribute("name", keyProperty.Name), new XAttribute("column", key.Column ?? keyProperty.Name)));
                     }
                     mappedClass.Add(compositeId);
                 }
@@ -91,14 +85,10 @@ namespace Castle.ActiveRecord
             {
                 PropertyAttribute mappedProperty = property.GetCustomAttribute<PropertyAttribute>(false);
                 if (mappedProperty == null) continue;
-                string column = mappedProperty.Column ?? property.Name;
-                XElement element = new XElement(hbm + "property",
-                    new XAttribute("name", property.Name), new XAttribute("column", column));
-                if (keyColumns.Contains(column))
-                {
-                    element.Add(new XAttribute("insert", "false"), new XAttribute("update", "false"));
-                }
-                mappedClass.Add(element);
+                mappedClass.Add(new XElement(hbm + "property",
+                    new XAttribute("name", property.Name), new XAttribute("column", mappedProperty.Column ?? property.Name),
+                    new XAttribute("insert", mappedProperty.Insert ? "true" : "false"),
+                    new XAttribute("update", mappedProperty.Update ? "true" : "false")));
             }
 
             return new XDocument(new XElement(hbm + "hibernate-mapping", mappedClass));

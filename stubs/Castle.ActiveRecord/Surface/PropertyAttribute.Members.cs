@@ -21,5 +21,11 @@ namespace Castle.ActiveRecord
 
         /// <summary>Column of the property; the property name when not given.</summary>
         public string Column { get; set; }
+
+        /// <summary>Whether inserts write the column; true when not given.</summary>
+        public bool Insert { get; set; } = true;
+
+        /// <summary>Whether updates write the column; true when not given.</summary>
+        public bool Update { get; set; } = true;
     }
 }
