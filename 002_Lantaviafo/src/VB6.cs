@@ -74,7 +74,7 @@ namespace Lantavia.fo
             if (LANTAVIASingleton.Instance._log != null && accion != "Log") LANTAVIASingleton.Instance._log.Invoke("Async " + accion);
 
             // The callback receives the result assigned inside the task; ContinueWith runs it
-            // after the task ends.
+            // after the task ends, and a task that fails is logged instead.
             IDictionary result = new Hashtable();
 
             Task t = new Task(() =>
@@ -85,6 +85,13 @@ namespace Lantavia.fo
             
             if(callback != null)t.ContinueWith(x =>
             {
+                if (x.IsFaulted)
+                {
+                    string error = "Async " + accion + ": " + x.Exception.GetBaseException().Message;
+                    System.Console.WriteLine(error);
+                    if (LANTAVIASingleton.Instance._log != null) LANTAVIASingleton.Instance._log.Invoke(error);
+                    return;
+                }
                 callback(result);
             });
 

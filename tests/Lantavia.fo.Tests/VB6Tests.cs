@@ -198,6 +198,30 @@ namespace Lantavia.fo.Tests
         }
 
         [Fact]
+        public async Task EjecutaInstruccionVB6AsyncQueFallaLoRegistraSinLlamarAlCallback()
+        {
+            Action<object, Exception> errorProvider = LANTAVIASingleton.Instance._errorProvider;
+            Action<string> log = LANTAVIASingleton.Instance._log;
+            TaskCompletionSource<string> registrado = new TaskCompletionSource<string>();
+            bool llamado = false;
+            LANTAVIASingleton.Instance._errorProvider = null;
+            LANTAVIASingleton.Instance._log = l => { if (l.StartsWith("Async Prueba:")) registrado.TrySetResult(l); };
+            frontOffice.SinRespuesta = true;
+            try
+            {
+                vb6.EjecutaInstruccionVB6Async("Prueba", new Hashtable(), r => llamado = true);
+
+                Assert.Equal("Async Prueba: No se ha recibido respuesta del socket", await registrado.Task.WaitAsync(TimeSpan.FromSeconds(10)));
+                Assert.False(llamado);
+            }
+            finally
+            {
+                LANTAVIASingleton.Instance._errorProvider = errorProvider;
+                LANTAVIASingleton.Instance._log = log;
+            }
+        }
+
+        [Fact]
         public void RespuestaVaciaConErrorProviderLoAvisa()
         {
             Action<object, Exception> errorProvider = LANTAVIASingleton.Instance._errorProvider;
