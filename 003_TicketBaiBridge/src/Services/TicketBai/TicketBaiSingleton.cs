@@ -450,7 +450,7 @@ namespace TicketBaiBridge.Services.TicketBai
                         ProductoIdentificador = "4321",
                         ProductoDescripcion = "Bocadillo Bacon y Queso",
                         Cantidad = 1,
-                        Precio = (decimal)8,
+                        Precio = 8,
                         TotalSinImpuestos = (decimal)7.27,
                         IdentificadorImpuestos = IdentificadorImpuestos.Impuesto,
                         TipoImpuestos = 10,
@@ -609,7 +609,7 @@ namespace TicketBaiBridge.Services.TicketBai
             X509Certificate2Enumerator en = store.Certificates.GetEnumerator();
             while (en.MoveNext())
             {
-                X509Certificate2 disCert = (X509Certificate2)en.Current;
+                X509Certificate2 disCert = en.Current;
 
                 if (disCert.Subject.Contains("OU=TPV"))
                 {
@@ -682,7 +682,7 @@ namespace TicketBaiBridge.Services.TicketBai
             peticionHTTP.Peticion.ContentType = "application/xml;charset=UTF-8";
             // ContentLength is the UTF-8 byte count, which differs from the string length whenever
             // the XML holds accented characters.
-            peticionHTTP.Peticion.ContentLength = (long)datos.Length;
+            peticionHTTP.Peticion.ContentLength = datos.Length;
             peticionHTTP.Peticion.ClientCertificates.Add(certSign);
             using (Stream stream = peticionHTTP.Peticion.GetRequestStream())
             {
@@ -816,7 +816,7 @@ namespace TicketBaiBridge.Services.TicketBai
 
             // ContentLength is the compressed size, not the XML size, and it must be set before
             // GetRequestStream.
-            peticionHTTP.Peticion.ContentLength = (long)gzip.Length;
+            peticionHTTP.Peticion.ContentLength = gzip.Length;
             peticionHTTP.Peticion.ClientCertificates.Add(certSign);
             using (Stream stream = peticionHTTP.Peticion.GetRequestStream())
             {
