@@ -41,8 +41,7 @@ namespace Lantavia.fo.Tablas
             }
             // Runs on the connection selected by an empty connection string, not on the
             // back-office one.
-            var lista1 = AccesoDatos.Query<fo_imppantalla>(consulta, "");
-            return lista1;
+            return AccesoDatos.Query<fo_imppantalla>(consulta, "");
         }
         #endregion
 
