@@ -196,15 +196,13 @@ namespace Lantavia.fo
                 // exchange greetings with the server
 
 
-                socket.Send(Encoding.ASCII.GetBytes(sendRawData));
+                socket.Send(Encoding.UTF8.GetBytes(sendRawData));
 
                 // A single Receive of at most 5120 bytes, so a longer or fragmented reply arrives
                 // cut short and may not parse.
                 int recvCount = socket.Receive(recvRawData);
 
-                // ASCII encoding turns non-ASCII characters such as accents into "?" in both
-                // directions.
-                _response = Encoding.ASCII.GetString(recvRawData, 0, recvCount);
+                _response = Encoding.UTF8.GetString(recvRawData, 0, recvCount);
             }
             catch (Exception e)
             {

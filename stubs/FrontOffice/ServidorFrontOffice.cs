@@ -61,13 +61,15 @@ namespace FrontOffice
             using (socket)
             {
                 byte[] buffer = new byte[8192];
+                char[] caracteres = new char[buffer.Length];
+                Decoder utf8 = Encoding.UTF8.GetDecoder();//Un carácter puede llegar partido entre dos lecturas
                 StringBuilder pendiente = new StringBuilder();
                 try
                 {
                     int leidos;
                     while ((leidos = socket.Receive(buffer)) > 0)
                     {
-                        pendiente.Append(Encoding.ASCII.GetString(buffer, 0, leidos));
+                        pendiente.Append(caracteres, 0, utf8.GetChars(buffer, 0, leidos, caracteres, 0));
                         JObject peticion = Leer(pendiente.ToString());
                         if (peticion == null) continue;
                         pendiente.Clear();
@@ -76,7 +78,7 @@ namespace FrontOffice
 
                         string respuesta = Responder(peticion);
                         if (respuesta == null) return;//Se cierra la conexión sin responder
-                        socket.Send(Encoding.ASCII.GetBytes(respuesta));
+                        socket.Send(Encoding.UTF8.GetBytes(respuesta));
                     }
                 }
                 catch (SocketException)
@@ -103,7 +105,7 @@ namespace FrontOffice
         /// <summary>
         /// Devuelve la petición con "recibido": true. Listas y objetos se devuelven como su número de
         /// elementos, para que la respuesta quepa en la única lectura de 5120 bytes de la librería.
-        /// ASCII, con los caracteres no ASCII escapados (\uXXXX), como los lee la librería.
+        /// En UTF-8, como los lee la librería.
         /// </summary>
         protected virtual string Responder(JObject peticion)
         {
@@ -113,7 +115,7 @@ namespace FrontOffice
             {
                 respuesta[p.Name] = p.Value is JContainer c ? new JValue(c.Count) : p.Value;
             }
-            return JsonConvert.SerializeObject(respuesta, new JsonSerializerSettings { StringEscapeHandling = StringEscapeHandling.EscapeNonAscii });
+            return JsonConvert.SerializeObject(respuesta);
         }
 
         public void Dispose()

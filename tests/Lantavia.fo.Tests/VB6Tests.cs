@@ -56,7 +56,7 @@ namespace Lantavia.fo.Tests
             int leidos;
             while ((leidos = socket.Receive(buffer)) > 0)
             {
-                JObject peticion = JObject.Parse(Encoding.ASCII.GetString(buffer, 0, leidos).Substring("conexion_persistente".Length));
+                JObject peticion = JObject.Parse(Encoding.UTF8.GetString(buffer, 0, leidos).Substring("conexion_persistente".Length));
                 Recibidas.Add(peticion);
                 if (SinRespuesta)
                 {
@@ -64,7 +64,7 @@ namespace Lantavia.fo.Tests
                     return;
                 }
                 Thread.Sleep(RetardoMs);
-                socket.Send(Encoding.ASCII.GetBytes(JsonConvert.SerializeObject(new { recibido = true, accion = peticion["accion"] })));
+                socket.Send(Encoding.UTF8.GetBytes(JsonConvert.SerializeObject(new { recibido = true, accion = peticion["accion"] })));
             }
         }
 
@@ -167,6 +167,15 @@ namespace Lantavia.fo.Tests
             Assert.Equal(4, (int)peticion["Mesa"]);
             Assert.Equal("Sopa", (string)peticion["Plato"]);
             Assert.Equal("Pedir", resultado["accion"]);
+        }
+
+        [Fact]
+        public void EjecutaInstruccionVB6ConTildesLasEnviaYRecibeSinCambios()
+        {
+            IDictionary resultado = vb6.EjecutaInstruccionVB6("Añadir", new Hashtable { { "plato", "Piña asada" } });
+
+            Assert.Equal("Piña asada", (string)frontOffice.Recibida("Añadir")["plato"]);
+            Assert.Equal("Añadir", resultado["accion"]);
         }
 
         [Fact]
