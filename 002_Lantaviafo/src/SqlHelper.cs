@@ -28,9 +28,11 @@ namespace Lantavia.fo
 
             // Numeric and bool values cannot be null once the type test passes, so the "0"
             // branches are never reached.
-            if (valor is int || valor is float || valor is double || valor is decimal) if(valor == null)valor_resultado = "0"; else valor_resultado = valor.ToString().Replace(",", ".");
+            if (valor is int || valor is long || valor is short || valor is byte || valor is float || valor is double || valor is decimal) if(valor == null)valor_resultado = "0"; else valor_resultado = valor.ToString().Replace(",", ".");
             else if (valor is bool) if(valor == null)valor_resultado = "0"; else valor_resultado = ((bool)valor ? "1" : "0").ToString();
             else if (valor is DateTime) valor_resultado = ((DateTime)valor).ToString("yyyy-MM-dd");
+            else if (valor is Enum) valor_resultado = ((Enum)valor).ToString("D");
+            else if (valor is Guid) valor_resultado = valor.ToString();
             else if (valor is string) valor_resultado = ((string)valor).Replace("'", "''").Replace("\\", "\\\\");
             else if (valor == null) valor_resultado = literalNULL;
 
@@ -68,9 +70,9 @@ namespace Lantavia.fo
                 // Values that format to an empty string are left out, together with their column.
                 if (hv.Length > 0)
                 {
-                    // Strings and dates are quoted here because the formatter is called without
-                    // entreComillar.
-                    if (v is string || v is DateTime) hv = "'" + hv + "'";
+                    // Strings, dates and Guids are quoted here because the formatter is called
+                    // without entreComillar.
+                    if (v is string || v is DateTime || v is Guid) hv = "'" + hv + "'";
                     campos.Add(p.Name, hv);
                     if (sbValues.Length > 0) sbValues.Append(",");
                     sbValues.Append(hv);
@@ -90,9 +92,7 @@ namespace Lantavia.fo
             Type type = typeof(ENTIDAD);
             var properties = type.GetProperties();
 
-            // Assumes every class-level attribute is an ActiveRecordAttribute; any other type
-            // first makes the cast return null.
-            string nombre_tabla = type.GetCustomAttributes(false).Select(x => (x as ActiveRecordAttribute).Table).FirstOrDefault();
+            string nombre_tabla = type.GetCustomAttributes(false).OfType<ActiveRecordAttribute>().Select(x => x.Table).FirstOrDefault();
             object valor_campo;
             foreach (var p in properties)
             {

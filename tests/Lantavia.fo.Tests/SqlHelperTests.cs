@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using Castle.ActiveRecord;
 using Lantavia.fo.Tablas;
 using Xunit;
 
@@ -19,7 +20,24 @@ namespace Lantavia.fo.Tests
             Assert.Equal(@"'O''Brien \\'", SqlHelper.GetSqlValorFormateado(@"O'Brien \", entreComillar: true));
             Assert.Equal("NULL", SqlHelper.GetSqlValorFormateado(null, entreComillar: true));
             Assert.Equal("null", SqlHelper.GetSqlValorFormateado(null, "null"));
-            Assert.Equal("", SqlHelper.GetSqlValorFormateado(5L));
+            Assert.Equal("5", SqlHelper.GetSqlValorFormateado(5L));
+            Assert.Equal("2", SqlHelper.GetSqlValorFormateado(DayOfWeek.Tuesday));
+            Assert.Equal("'00000000-0000-0000-0000-000000000000'", SqlHelper.GetSqlValorFormateado(Guid.Empty, entreComillar: true));
+        }
+
+        [System.Diagnostics.DebuggerDisplay("{idGrupo}")]
+        [ActiveRecord("grupos")]
+        public class GrupoConOtroAtributo
+        {
+            [PrimaryKey] public long idGrupo { get; set; }
+            public Guid Referencia { get; set; }
+        }
+
+        [Fact]
+        public void GetSqlInsertConOtrosAtributosYClaveLong()
+        {
+            Assert.Equal("INSERT INTO grupos (idGrupo,Referencia) VALUES (5,'00000000-0000-0000-0000-000000000000')",
+                SqlHelper.GetSqlInsert(new GrupoConOtroAtributo { idGrupo = 5 }));
         }
 
         [Fact]
